@@ -44,7 +44,7 @@ namespace Kirana_Pasal
             try
             {
                 MailMessage mail = new MailMessage();
-                SmtpClient smtp = new SmtpClient("smtp.gmail.com");
+                SmtpClient smtp = new SmtpClient(System.Configuration.ConfigurationManager.AppSettings["SmtpHost"]);
                 mail.From = new MailAddress("noreply@mailer.example");
                 try
                 {

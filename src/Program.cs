@@ -1,0 +1,34 @@
+using System;
+using System.Windows.Forms;
+
+namespace Kirana_Pasal
+{
+    static class Program
+    {
+        /// <summary>
+        /// The key of the user who logged in; frmMainMenu hands it to its cart panel.
+        /// </summary>
+        public static int userid;
+
+        /// <summary>
+        /// Set to 1 to have the next frmMainMenu load bring the cart panel up first.
+        /// </summary>
+        public static int unloader;
+
+        /// <summary>
+        /// The code that frmForgetPassword last sent by e-mail, checked by frmVerificationCode.
+        /// </summary>
+        public static int ForgetPasswordverification;
+
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmLogin());
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace Kirana_Pasal
+{
+    public partial class SettingControl : UserControl
+    {
+        public SettingControl()
+        {
+            InitializeComponent();
+        }
+    }
+}
