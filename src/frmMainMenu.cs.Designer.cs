@@ -375,6 +375,7 @@ namespace Kirana_Pasal
             this.btnNotification.UseCustomBackColor = true;
             this.btnNotification.UseCustomForeColor = true;
             this.btnNotification.UseSelectable = true;
+            this.btnNotification.Click += new System.EventHandler(this.MetroLink11_Click);
             this.btnNotification.MouseEnter += new System.EventHandler(this.MetroLink11_MouseEnter);
             this.btnNotification.MouseLeave += new System.EventHandler(this.MetroLink11_MouseLeave);
             // 

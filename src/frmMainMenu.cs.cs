@@ -326,5 +326,13 @@ namespace Kirana_Pasal
         {
             settingControl1.BringToFront();
         }
+
+        private void MetroLink11_Click(object sender, EventArgs e)
+        {
+            pnlConnector.Location = new Point(0, 294);
+            pnlNotification.BackColor = System.Drawing.Color.FromArgb(255, 99, 71);
+            pnlConnector.BackColor = Color.FromArgb(0, 0, 0);
+            notificationControl1.BringToFront();
+        }
     }
 }
