@@ -25,7 +25,8 @@ if [ ! -f stubs/smtp/cert.pem ]; then
     openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj /CN=localhost -addext subjectAltName=DNS:localhost \
         -keyout stubs/smtp/key.pem -out stubs/smtp/cert.pem 2>/dev/null
 fi
-cert-sync --user stubs/smtp/cert.pem >/dev/null
+# A second pass drops a certificate for localhost that an earlier checkout left in Mono's stores.
+for pass in 1 2; do cert-sync --user stubs/smtp/cert.pem >/dev/null; done
 if ! (exec 3<>/dev/tcp/127.0.0.1/587) 2>/dev/null; then
     node stubs/smtp/server.js &
     pids+=($!)
