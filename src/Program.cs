@@ -11,7 +11,7 @@ namespace Kirana_Pasal
         public static int userid;
 
         /// <summary>
-        /// Set to 1 to have the next frmMainMenu load bring the cart panel up first.
+        /// Read by frmMainMenu's load, which clears it.
         /// </summary>
         public static int unloader;
 

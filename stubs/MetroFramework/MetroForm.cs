@@ -5,8 +5,8 @@ namespace MetroFramework.Forms
 {
     public class MetroForm : Form
     {
-        public bool Movable { get; set; } = true;
-        public bool Resizable { get; set; } = true;
+        public bool Movable { get; set; }
+        public bool Resizable { get; set; }
         public MetroColorStyle Style { get; set; }
     }
 }

@@ -24,7 +24,7 @@ namespace Kirana_Pasal.Tests
         }
 
         [Fact]
-        public void KnownUserOpensTheMainMenuWithHisKey()
+        public void KnownUserOpensTheMainMenu()
         {
             var user = AddUser();
             var login = new frmLogin();
