@@ -40,6 +40,7 @@ namespace Kirana_Pasal
             if (!found)
             {
                 MessageBox.Show("Not a valid Username/Email");
+                return;
             }
             try
             {
@@ -53,6 +54,7 @@ namespace Kirana_Pasal
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex + "Email not valid");
+                    return;
                 }
                 mail.Subject = "Forget Password Verification For Kirana-Pasal Application";
                 int ran;
@@ -65,11 +67,12 @@ namespace Kirana_Pasal
                 Program.ForgetPasswordverification = ran;
                 mail.Body = "Your Verification Code for Forget Password is " + ran + "     Don't Share with anyone";
                 smtp.Port = 587;
-                smtp.Credentials = new NetworkCredential("noreply@mailer.example", "<SMTP_PASSWORD>");
+                smtp.Credentials = new NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["SmtpUser"], System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"]);
                 smtp.EnableSsl = true;
                 smtp.Send(mail);
                 MessageBox.Show("Verification Code Send!!");
                 frmVerificationCode frmverif = new frmVerificationCode();
+                frmverif.FormClosed += (s, ev) => btnChangepassword.Enabled = frmverif.DialogResult == DialogResult.OK;
                 frmverif.Show();
                 btnVerify.Enabled = false;
             }
@@ -77,7 +80,6 @@ namespace Kirana_Pasal
             {
                 MessageBox.Show("Please Enter a valid Identity");
             }
-            btnChangepassword.Enabled = true;
         }
 
         private void BtnChangepassword_Click(object sender, EventArgs e)
@@ -89,7 +91,7 @@ namespace Kirana_Pasal
                 {
                     if (user.Email == email)
                     {
-                        user.Password = txtNewpassword.Text;
+                        user.Password = BCrypt.Net.BCrypt.HashPassword(txtNewpassword.Text);
                         db.SaveChanges();
                     }
                 }

@@ -14,10 +14,13 @@ namespace Kirana_Pasal
 
         /// <summary>
         /// frmMainMenu's designer builds the cart panel with Program.userid, so the key is set before the menu is created.
+        /// A password is kept as a bcrypt hash; a row still holding its password in plain text is compared as it is.
         /// </summary>
         private void BtnLogin_Click(object sender, EventArgs e)
         {
-            tblUser user = db.tblUsers.FirstOrDefault(u => u.Username == txtUsername.Text && u.Password == txtPassword.Text);
+            tblUser user = db.tblUsers.Where(u => u.Username == txtUsername.Text).AsEnumerable()
+                .FirstOrDefault(u => u.Password.Length == 60 && u.Password.StartsWith("$2")
+                    ? BCrypt.Net.BCrypt.Verify(txtPassword.Text, u.Password) : u.Password == txtPassword.Text);
             if (user == null)
             {
                 MessageBox.Show("Invalid Username or Password");

@@ -20,7 +20,7 @@ namespace Kirana_Pasal
             {
                 cartControl1.BringToFront();
                 Program.unloader = 0;
-
+                return;
             }
             // All eight panels share the same location (170,22) inside metroPanel2, so only the
             // one brought to the front is visible.

@@ -47,9 +47,10 @@ namespace Kirana_Pasal.Tests
             string mail = Directory.GetFiles(MailFolder()).Select(File.ReadAllText).Single(m => m.Contains("To: " + user.Email));
             Assert.Matches(@"\b\d{5}\b", Program.ForgetPasswordverification.ToString());
             Assert.Contains("Verification Code for Forget Password is " + Program.ForgetPasswordverification + " ", mail);
-            Assert.NotNull(Open<frmVerificationCode>());
             Assert.False(Find<Button>(forget, "btnVerify").Enabled);
-            Assert.True(Find<Button>(forget, "btnChangepassword").Enabled);
+            Assert.False(Find<Button>(forget, "btnChangepassword").Enabled);
+            Open<frmVerificationCode>().Close();
+            Assert.False(Find<Button>(forget, "btnChangepassword").Enabled);
         }
 
         [Fact]
@@ -59,8 +60,7 @@ namespace Kirana_Pasal.Tests
 
             SendCode("nobody@shop.example", out var messages);
 
-            Assert.Equal("Not a valid Username/Email", messages.First());
-            Assert.Equal("Please Enter a valid Identity", messages.Last());
+            Assert.Equal(new[] { "Not a valid Username/Email" }, messages);
             Assert.Equal(before, Directory.GetFiles(MailFolder()).Length);
             Assert.Null(Open<frmVerificationCode>());
         }
@@ -91,17 +91,22 @@ namespace Kirana_Pasal.Tests
             TextBox newPassword = Find<TextBox>(forget, "txtNewpassword");
             TextBox confirm = Find<TextBox>(forget, "txtConfirmpassword");
             Button change = Find<Button>(forget, "btnChangepassword");
+            string before = PasswordOf(user);
+            frmVerificationCode verify = Open<frmVerificationCode>();
+            Find<TextBox>(verify, "txtCode").Text = Program.ForgetPasswordverification.ToString();
+            Answer(Find<Button>(verify, "btnVerify").PerformClick);
+            Assert.True(change.Enabled);
 
             newPassword.Text = "fresh1";
             confirm.Text = "fresh2";
             Assert.Equal(new[] { "Password Doesn't Match" }, Answer(change.PerformClick));
             Assert.Equal("", newPassword.Text + confirm.Text);
-            Assert.Equal("secret", PasswordOf(user));
+            Assert.Equal(before, PasswordOf(user));
 
             newPassword.Text = "fresh1";
             confirm.Text = "fresh1";
             Assert.Empty(Answer(change.PerformClick));
-            Assert.Equal("fresh1", PasswordOf(user));
+            Assert.DoesNotContain("fresh1", PasswordOf(user));
             Assert.False(forget.Visible);
 
             Assert.Empty(LogIn(Open<frmLogin>(), user.Username, "fresh1"));

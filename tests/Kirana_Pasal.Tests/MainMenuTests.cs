@@ -38,6 +38,18 @@ namespace Kirana_Pasal.Tests
         }
 
         [Fact]
+        public void UnloaderShowsTheCartOnce()
+        {
+            Program.unloader = 1;
+            var again = new frmMainMenu();
+            again.Show();
+
+            Control cart = Find<Control>(again, "cartControl1");
+            Assert.Equal(0, cart.Parent.Controls.GetChildIndex(cart));
+            Assert.Equal(0, Program.unloader);
+        }
+
+        [Fact]
         public void HoverMovesTheConnectorAndTintsTheRow()
         {
             Control connector = Find<Control>(menu, "pnlConnector");

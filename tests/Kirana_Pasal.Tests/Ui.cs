@@ -56,7 +56,7 @@ namespace Kirana_Pasal.Tests
         public static tblUser AddUser(string password = "secret")
         {
             string name = "user" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var user = new tblUser { Username = name, Email = name + "@shop.example", Password = password };
+            var user = new tblUser { Username = name, Email = name + "@shop.example", Password = BCrypt.Net.BCrypt.HashPassword(password) };
             using (var db = new KiranaPasalDBEntities1())
             {
                 db.tblUsers.Add(user);
