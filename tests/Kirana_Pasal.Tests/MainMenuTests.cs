@@ -14,16 +14,16 @@ namespace Kirana_Pasal.Tests
             menu = Open<frmMainMenu>();
         }
 
-        private bool InFront(string panel)
+        private static bool InFront(Form form, string panel)
         {
-            Control shown = Find<Control>(menu, panel);
+            Control shown = Find<Control>(form, panel);
             return shown.Parent.Controls.GetChildIndex(shown) == 0;
         }
 
         [Fact]
         public void EachEntryBringsItsPanelToTheFront()
         {
-            Assert.True(InFront("homeControl1"));
+            Assert.True(InFront(menu, "homeControl1"));
             var entries = new[]
             {
                 ("btnOffer", "offerControl1"), ("btnCategory", "categoryControl1"), ("btnNewlaunch", "newLuanchControl1"),
@@ -33,7 +33,7 @@ namespace Kirana_Pasal.Tests
             foreach (var (link, panel) in entries)
             {
                 Find<Button>(menu, link).PerformClick();
-                Assert.True(InFront(panel), link + " shows " + panel);
+                Assert.True(InFront(menu, panel), link + " shows " + panel);
             }
         }
 
@@ -44,8 +44,7 @@ namespace Kirana_Pasal.Tests
             var again = new frmMainMenu();
             again.Show();
 
-            Control cart = Find<Control>(again, "cartControl1");
-            Assert.Equal(0, cart.Parent.Controls.GetChildIndex(cart));
+            Assert.True(InFront(again, "cartControl1"));
             Assert.Equal(0, Program.unloader);
         }
 
